@@ -1,0 +1,6 @@
+public class ItemCollectionDataModel
+{
+    public class Item
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class MallControl
+{
+    public class Item
+    {
+    }
+}

@@ -1,0 +1,4 @@
+public class ProductInfo
+{
+    public string ProductId { get; set; }
+}
