@@ -54,22 +54,17 @@ namespace UnityEngine
 
     public class MonoBehaviour : Object
     {
-        private readonly List<IEnumerator> routines = new List<IEnumerator>();
-
         /// <summary>
-        /// Runs the routine up to its first yield and keeps it.
+        /// Runs the routine up to its first yield; no frame loop resumes it here.
         /// </summary>
         public void StartCoroutine(IEnumerator routine)
         {
-            if (routine.MoveNext())
-            {
-                routines.Add(routine);
-            }
+            routine.MoveNext();
         }
 
+        // With nothing resuming routines, there is nothing to stop.
         public void StopCoroutine(IEnumerator routine)
         {
-            routines.Remove(routine);
         }
     }
 
